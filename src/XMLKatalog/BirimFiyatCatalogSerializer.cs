@@ -90,7 +90,8 @@ namespace XMLKatalog
 
 
                         // Tag holds the element name as a string and ImageIndex picks the icon per
-                        // level; attributes applied below can override both.
+                        // level; an element with attributes gets them as its Tag below, and an
+                        // Image attribute overrides the icon.
                         if (xmlReader.Name == XmlKitapTag)
                         {
                             newNode.Tag = XmlKitapTag;
@@ -142,6 +143,7 @@ namespace XMLKatalog
                                 xmlReader.MoveToAttribute(i);
 								SetAttributeValue(newNode, mySL, xmlReader.Name, xmlReader.Value);
                             }
+                            newNode.Tag = mySL;
                         }
 
                         // if the lastnode (as of its first reference in this method == null)
@@ -206,8 +208,9 @@ namespace XMLKatalog
 		public override void SetAttributeValue(TreeNode node, SortedList mySL, string propertyName, string value)
 		{
            
-                // Attributes are applied after the element-name defaults, so Codetext, Image and
-                // tag override them; e.g. a Position with tag="x" ends with Tag "x".
+                // Attributes are applied after the element-name defaults, so Codetext and Image
+                // override them; a tag attribute is not collected, and the Tag it sets is
+                // replaced by the collected list once all attributes are read.
                 if (propertyName == XmlNodeTextAtt)
                     node.Text = value;
                 else if (propertyName == XmlNodeImageIndexAtt)
@@ -275,8 +278,8 @@ namespace XMLKatalog
             if (node != null && node.Tag != null)
             {
                 System.Type type = node.Tag.GetType();
-                // Only a Tag whose type is named SortedList is returned; the string tags set
-                // during loading yield null.
+                // Only a Tag whose type is named SortedList is returned, as set for elements
+                // with attributes during loading; the string tags of the others yield null.
                 if (type.Name.Equals("SortedList"))
                     return (SortedList)node.Tag;
                 else return null;

@@ -14,7 +14,7 @@ namespace XMLKatalog
 		private const string XmlBaslikTag = "ObvaVex";
 		/// <summary>
 		/// Each level tag becomes one tree depth; the node's Tag string records which level it came
-		/// from, and SetAttributeValue never replaces it with the collected attributes.
+		/// from until DeserializeTreeView replaces it with the collected attributes.
 		/// </summary>
 		private const string XmlLvl1NodeTag = "Belronex1";		
 		private const string XmlLvl2NodeTag = "Belronex2";
@@ -47,6 +47,11 @@ namespace XMLKatalog
 			{
 				MessageBox.Show(dosyaAdi + " dosyası bulunamıyor.");
 			}
+		}
+
+		public override string hangiDosya()
+		{
+			return katalog;
 		}
 
 		/// <summary>
@@ -154,8 +159,8 @@ namespace XMLKatalog
 							// Nodemuzun attribute sayısının belirlenmesi
 							int attributeCount = textReader.AttributeCount;
 
-							// The list is filled but never stored on the node, so the attributes
-							// only survive as the Codetext taken into node.Text.
+							// The attributes other than Codetext are kept as the node's Tag, where
+							// getAttributes reads them.
 							if (attributeCount > 0)
 							{
 								SortedList mySL = new SortedList();									
@@ -171,6 +176,7 @@ namespace XMLKatalog
 									// SortedList.Add throw, which ends the whole load.
 									SetAttributeValue(treeNode, mySL, textReader.Name, textReader.Value);
 								}
+								treeNode.Tag = mySL;
 							}
 
 							//Şimdi node'le -farklı label'larla vs trafiğe açık hale geliyoruz.
@@ -304,8 +310,8 @@ namespace XMLKatalog
 				// Compared by type name, so any class named SortedList passes this check.
 				if (type.Name.Equals("SortedList"))
 				{
-					// Nodes built by DeserializeTreeView carry a string Tag, so for them this
-					// yields null.
+					// Nodes built by DeserializeTreeView from an element with attributes carry
+					// them here.
 					return (SortedList)node.Tag;
 				}
 				else
