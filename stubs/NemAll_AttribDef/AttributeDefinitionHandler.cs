@@ -3,6 +3,7 @@
 // datatype) from AttributeDefinitions.txt beside this assembly.
 namespace NemAll_AttribDef
 {
+	using System;
 	using System.Collections.Generic;
 	using System.IO;
 
@@ -10,7 +11,8 @@ namespace NemAll_AttribDef
 	{
 		public static AttributeDefinitionCollection GetAttributeDefinitionCollection()
 		{
-			string folder = Path.GetDirectoryName(typeof(AttributeDefinitionHandler).Assembly.Location);
+			// CodeBase is where the assembly was loaded from, also when it runs from a shadow copy.
+			string folder = Path.GetDirectoryName(new Uri(typeof(AttributeDefinitionHandler).Assembly.CodeBase).LocalPath);
 			return new AttributeDefinitionCollection(Path.Combine(folder, "AttributeDefinitions.txt"));
 		}
 	}
