@@ -24,7 +24,8 @@ namespace XMLKatalog
 		private string katalog; 
 
         /// <summary>
-        /// If the file does not exist, katalog stays null and only a message box reports it.
+        /// If the file does not exist, katalog stays null, a message box reports it and
+        /// DeserializeTreeView reads nothing.
         /// </summary>
         public BirimFiyatCatalogSerializer(string dosyaAdi)
         {
@@ -57,6 +58,8 @@ namespace XMLKatalog
 		public override void DeserializeTreeView(TreeView treeView)
 		{
             string filename = katalog;
+            if (filename == null)
+                return;
 
             XmlTextReader xmlReader = null;
             try

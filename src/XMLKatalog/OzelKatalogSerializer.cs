@@ -25,8 +25,8 @@ namespace XMLKatalog
 		private const string XmlNodeTextAtt = "Codetext";
 
 		/// <summary>
-		/// Stays null when the constructor cannot find the file, so DeserializeTreeView then hands
-		/// a null path to XmlTextReader.
+		/// Stays null when the constructor cannot find the file; DeserializeTreeView then reads
+		/// nothing.
 		/// </summary>
 		private string katalog;
 
@@ -62,6 +62,8 @@ namespace XMLKatalog
 		{
 			// Güzel Xml kodlarına sahip olan katalog dosyasına ulaşılmalı.
 			string xmlFile = katalog;			
+			if (xmlFile == null)
+				return;
 
 			// Declared outside try so the finally block can close it even if opening the file
 			// throws.
@@ -302,9 +304,8 @@ namespace XMLKatalog
 		/// <returns>Node'un L1,L2,L3,L4,L5 BEZ TOPPREC TOPCOORD COUNTRY gibi atribute bilgilerini barındıran sortedlist.</returns>
 		public override SortedList getAttributes(TreeNode node)
 		{
-			if (node != null)
+			if (node != null && node.Tag != null)
 			{
-				// A node whose Tag is null makes this throw NullReferenceException.
 				System.Type type = node.Tag.GetType();
 
 				// Compared by type name, so any class named SortedList passes this check.

@@ -1,5 +1,7 @@
+using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using Xunit;
@@ -59,6 +61,9 @@ namespace XMLKatalog.Tests
 		[Fact]
 		public void WritesOneTypedAttributeSetPerSubEntry()
 		{
+			// A comma-decimal culture must not change how the catalogue's numbers are read.
+			CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+			Thread.CurrentThread.CurrentCulture = new CultureInfo("tr-TR");
 			ModalAnswer.Run(DialogResult.OK, UserCatalog.StartReportCalculation);
 			try
 			{
@@ -73,11 +78,16 @@ namespace XMLKatalog.Tests
 				};
 				Assert.Equal(expected, sets[0].Elements().Select(e => e.Name + " " + (string)e.Element("IFNR") + " " + (string)e.Element("VALUE")));
 
+				// The next material in the same run writes its own sub-entries.
+				Assert.True(GetComponents("Sıva İşleri", out file));
+				Assert.Single(XDocument.Parse(File.ReadAllText(file)).Root.Elements("NEM_ATTRIB_SET"));
+
 				Assert.False(GetComponents("Çatı İşleri", out _));
 			}
 			finally
 			{
 				UserCatalog.FinishedReportCalculation();
+				Thread.CurrentThread.CurrentCulture = culture;
 			}
 			Assert.False(GetComponents("Duvar İşleri", out _));
 		}

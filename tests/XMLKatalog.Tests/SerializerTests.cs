@@ -1,3 +1,4 @@
+using System;
 using System.Collections;
 using System.Linq;
 using System.Windows.Forms;
@@ -66,6 +67,22 @@ namespace XMLKatalog.Tests
 			SortedList attributes = serializer.getAttributes(node.Nodes[0]);
 			Assert.Equal(new[] { "Adet", "Birim", "Kalite", "Miktar", "Tarih" }, attributes.Keys.Cast<string>());
 			Assert.Equal("1000", attributes["Adet"]);
+		}
+
+		[Fact]
+		public void AMissingFileIsReportedAndLoadsNothing()
+		{
+			foreach (Func<CatalogSerializer> create in new Func<CatalogSerializer>[]
+				{ () => new OzelKatalogSerializer("Yok.xml"), () => new BirimFiyatCatalogSerializer("Yok.nml") })
+			{
+				CatalogSerializer serializer = null;
+				// The message box that reports the missing file.
+				Assert.Single(ModalAnswer.Run(DialogResult.OK, () => serializer = create()));
+
+				TreeView treeView = new TreeView();
+				serializer.DeserializeTreeView(treeView);
+				Assert.Empty(treeView.Nodes);
+			}
 		}
 	}
 }

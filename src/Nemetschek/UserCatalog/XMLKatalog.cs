@@ -2,6 +2,7 @@ namespace Nemetschek.UserCatalog
 {
 	using System;
 	using System.Collections;
+	using System.Globalization;
 	using System.Windows.Forms;
 	using System.Xml.Serialization;
 	using System.IO;
@@ -29,8 +30,8 @@ namespace Nemetschek.UserCatalog
 		public static bool CallXmlDialog(ref string material, ref string additionalAttributFile)
 		{
 			demokatalog dialog;
-			// Both names point at the same dialog; after the using block mDialog still refers to a
-			// disposed form.
+			// Both names point at the same dialog; mDialog is cleared when the call ends, so it never
+			// keeps the disposed form.
 			using (dialog = mDialog = new demokatalog())
 			{
 				// Otomatik olarak "Örgü Pano B ... " gibi olan listbox item'ını
@@ -48,12 +49,14 @@ namespace Nemetschek.UserCatalog
 					else
 						MessageBox.Show("Malzeme seçmediniz!", "Uyarı", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
 
+					mDialog = null;
 					// Returns true after OK even when no node was chosen, so callers cannot tell
 					// that case from a real pick.
 					return true; // uzun süreç tamam.
 				}
 			}
 
+			mDialog = null;
 			return false;
 		}
 
@@ -93,6 +96,8 @@ namespace Nemetschek.UserCatalog
 					if (node != null)
 					{
 						additionalAttributFile = attribXML(node, true);
+						// Unchecked again, so the next material's lookup finds its own node first.
+						node.Checked = false;
 						return true;
 					}
 				}
@@ -205,17 +210,16 @@ namespace Nemetschek.UserCatalog
 						case 'R': // Real
 							NEM_ATTRIB_SETNEM_ATTRIB_R nemAttribR = new NEM_ATTRIB_SETNEM_ATTRIB_R();
 							nemAttribR.IFNR = attribDef.Ifnr;
-							// Parsed with the current culture; for instance "2,5" and "2.5" read
-							// differently under a Turkish or an English culture, and text that
-							// does not parse throws.
-							nemAttribR.VALUE = Convert.ToDouble(attributeText);
+							// The catalogue writes numbers with a dot whatever the machine's
+							// culture; text that does not parse throws.
+							nemAttribR.VALUE = Convert.ToDouble(attributeText, CultureInfo.InvariantCulture);
 							attribSet.Items.Add(nemAttribR);
 							break;
 
 						case 'D': // Date
 							NEM_ATTRIB_SETNEM_ATTRIB_D nemAttribD = new NEM_ATTRIB_SETNEM_ATTRIB_D();
 							nemAttribD.IFNR = attribDef.Ifnr;
-							nemAttribD.VALUE = Convert.ToDateTime(attributeText);
+							nemAttribD.VALUE = Convert.ToDateTime(attributeText, CultureInfo.InvariantCulture);
 							attribSet.Items.Add(nemAttribD);
 							break;
 
