@@ -61,8 +61,7 @@ namespace XMLKatalog
 		public override void DeserializeTreeView(TreeView treeView)
 		{
 			// Güzel Xml kodlarına sahip olan katalog dosyasına ulaşılmalı.
-			string xmlFile = katalog;			
-			if (xmlFile == null)
+			if (katalog == null)
 				return;
 
 			// Declared outside try so the finally block can close it even if opening the file
@@ -75,7 +74,7 @@ namespace XMLKatalog
 				treeView.BeginUpdate();				
 
 				// Xml deki o canım nodelarla işim olmalı.	
-				textReader = new XmlTextReader(xmlFile);
+				textReader = new XmlTextReader(katalog);
 				// With no resolver, external DTDs and entities are not fetched while reading the
 				// catalogue.
 				textReader.XmlResolver = null;
@@ -83,8 +82,6 @@ namespace XMLKatalog
 				//Baktığımız node'un parent node'u
 				TreeNode prevNode = null;
 
-				// This node is never added to the tree or read afterwards.
-				TreeNode outerNode = new TreeNode();
 				// The loop keeps prevNode as the current open parent: a non-empty element pushes
 				// itself and its end tag pops back to the parent.
 				while (textReader.Read())
@@ -306,10 +303,8 @@ namespace XMLKatalog
 		{
 			if (node != null && node.Tag != null)
 			{
-				System.Type type = node.Tag.GetType();
-
 				// Compared by type name, so any class named SortedList passes this check.
-				if (type.Name.Equals("SortedList"))
+				if (node.Tag.GetType().Name.Equals("SortedList"))
 				{
 					// Nodes built by DeserializeTreeView from an element with attributes carry
 					// them here.

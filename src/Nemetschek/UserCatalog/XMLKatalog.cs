@@ -29,10 +29,8 @@ namespace Nemetschek.UserCatalog
 		/// <returns>Diyalog onaylandıysa true.</returns>
 		public static bool CallXmlDialog(ref string material, ref string additionalAttributFile)
 		{
-			demokatalog dialog;
-			// Both names point at the same dialog; mDialog is cleared when the call ends, so it never
-			// keeps the disposed form.
-			using (dialog = mDialog = new demokatalog())
+			// mDialog is cleared when the call ends, so it never keeps the disposed form.
+			using (mDialog = new demokatalog())
 			{
 				// Otomatik olarak "Örgü Pano B ... " gibi olan listbox item'ını
 				// searçh arasındaki yerine setliyor.
@@ -129,10 +127,9 @@ namespace Nemetschek.UserCatalog
 			{
 				// Only direct children are written, one attribute set each, tagged with position
 				// "ORNEK".
-				TreeNodeCollection collection = node.Nodes;
-				foreach (TreeNode nodecol in collection)
+				foreach (TreeNode subNode in node.Nodes)
 				{
-					SortedList attributes = mDialog.getAttributes(nodecol);
+					SortedList attributes = mDialog.getAttributes(subNode);
 					if (attributes != null)
 						nemAttributes.NEM_ATTRIB_SET.Add(CreateAttribSet(attributes, "ORNEK")); // Fill ATTRIB_SET
 				}
