@@ -57,8 +57,7 @@ namespace XMLKatalog
 		/// </param>
 		public override void DeserializeTreeView(TreeView treeView)
 		{
-            string filename = katalog;
-            if (filename == null)
+            if (katalog == null)
                 return;
 
             XmlTextReader xmlReader = null;
@@ -69,7 +68,7 @@ namespace XMLKatalog
                  // kept.
                  treeView.BeginUpdate();
                 // create new XmlTextReader
-                xmlReader = new XmlTextReader(filename);
+                xmlReader = new XmlTextReader(katalog);
                 // With no resolver, external DTDs and entities referenced by the file are not
                 // fetched.
                 xmlReader.XmlResolver = null;
@@ -89,7 +88,7 @@ namespace XMLKatalog
 						// Must be read before the attribute loop: after MoveToAttribute the reader
 						// sits on an attribute, so IsEmptyElement and Name no longer describe the
 						// element.
-						bool insert=xmlReader.IsEmptyElement; // element without closing tag? 
+						bool isEmptyElement=xmlReader.IsEmptyElement; // element without closing tag? 
 
 
                         // Tag holds the element name as a string and ImageIndex picks the icon per
@@ -158,7 +157,7 @@ namespace XMLKatalog
                             treeView.Nodes.Add(newNode);
 
 						// if the element has content, the following nodes become its children
-						if (!insert)
+						if (!isEmptyElement)
 						{
 							// An empty element produces no EndElement, so making it lastNode would
 							// leave later siblings nested under it.
@@ -280,10 +279,9 @@ namespace XMLKatalog
         {
             if (node != null && node.Tag != null)
             {
-                System.Type type = node.Tag.GetType();
                 // Only a Tag whose type is named SortedList is returned, as set for elements
                 // with attributes during loading; the string tags of the others yield null.
-                if (type.Name.Equals("SortedList"))
+                if (node.Tag.GetType().Name.Equals("SortedList"))
                     return (SortedList)node.Tag;
                 else return null;
             }
