@@ -249,10 +249,10 @@ namespace XMLKatalog
 
 		/// <summary>
 		/// Ağaçtaki belirli altbaşlığı her iki durum içinde 
-		/// (idsaretli işaretsiz) bize bildirir.
+		/// (işaretli işaretsiz) bize bildirir.
 		/// </summary>
 		/// <param name="nodesCollection">Nodelar toplamı.</param>
-		/// <param name="state">İdşaret durumu.</param>
+		/// <param name="state">İşaret durumu.</param>
 		public override void CheckSubEntries(TreeNodeCollection nodesCollection, bool state)
 		{
 			// Recurses before setting the node itself, so a whole subtree ends up in the same
@@ -266,7 +266,7 @@ namespace XMLKatalog
 		}
 
 		/// <summary>
-		/// Aroma a göre istenilen nodu bulur.
+		/// Aramaya göre istenilen nodu bulur.
 		/// </summary>
 		/// <param name="nodesCollection">Nodelar toplamı.</param>
 		/// <param name="codetext">Aranan kod text'i.</param>

@@ -33,7 +33,7 @@ namespace Nemetschek.UserCatalog
 			using (mDialog = new demokatalog())
 			{
 				// Otomatik olarak "Örgü Pano B ... " gibi olan listbox item'ını
-				// searçh arasındaki yerine setliyor.
+				// search arasındaki yerine setliyor.
 				mDialog.setCodetext(material);
 
 				// Any other result, such as Cancel, falls through and returns false.
@@ -43,7 +43,7 @@ namespace Nemetschek.UserCatalog
 					TreeNode node = mDialog.getCheckedNode();
 
 					if (node != null)
-						material = node.Text; // node'u aktif ediyotuz.
+						material = node.Text; // node'u aktif ediyoruz.
 					else
 						MessageBox.Show("Malzeme seçmediniz!", "Uyarı", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
 
